@@ -280,7 +280,7 @@ namespace Card_Table_Generator_Beta
 
                     checkexistingwrestler(string.Empty, DatabasecomboBox.Text);
                     setwrestler();
-                    string dbpath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\data\\" + DatabasecomboBox.Text + "\\");
+                    string dbpath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\data\\" + DatabasecomboBox.Text + "\\").Replace('\\', Path.DirectorySeparatorChar);
                     if (!Directory.Exists(dbpath))
                     {
                         Directory.CreateDirectory(dbpath);
@@ -351,9 +351,17 @@ namespace Card_Table_Generator_Beta
                         string cmd = "insert into ChartData (";
                         cmd = cmd + "ChartName, Image, Description, Dice, Roll1, Roll2, Roll3, Roll4, Roll5, Roll6, Roll7, Roll8, Roll9, Roll10, Roll11, Roll12";
                         cmd = cmd + ") values('";
-                        checkquotes();
-                        cmd = cmd + ChartName.Text + "','" + ChartImage.ImageLocation + "','";
+                        cmd = cmd + ChartName.Text + "','" + ChartImage.ImageLocation + "',?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
                         command.CommandText = cmd;
+                        command.Parameters.AddWithValue("@Description", DescriptionBox.Text);
+                        command.Parameters.AddWithValue("@Dice", DicecomboBox.Text);
+                        ComboBox[] rollfrom = { Rollfrom1, Rollfrom2, Rollfrom3, Rollfrom4, Rollfrom5, Rollfrom6, Rollfrom7, Rollfrom8, Rollfrom9, Rollfrom10, Rollfrom11, Rollfrom12 };
+                        ComboBox[] rollto = { Rollto1, Rollto2, Rollto3, Rollto4, Rollto5, Rollto6, Rollto7, Rollto8, Rollto9, Rollto10, Rollto11, Rollto12 };
+                        TextBox[] rolloutcome = { Rolloutcome1, Rolloutcome2, Rolloutcome3, Rolloutcome4, Rolloutcome5, Rolloutcome6, Rolloutcome7, Rolloutcome8, Rolloutcome9, Rolloutcome10, Rolloutcome11, Rolloutcome12 };
+                        for (int n = 0; n < 12; n++)
+                        {
+                            command.Parameters.AddWithValue("@Roll" + (n + 1), rollfrom[n].Text + "-" + rollto[n].Text + " " + rolloutcome[n].Text);
+                        }
                         command.ExecuteNonQuery();
                         connection.Close();
 	                }
@@ -369,6 +377,9 @@ namespace Card_Table_Generator_Beta
             public static void ResizeImage(string originalFile, string newFile, int newWidth, int newHeight)
             {
                 if (originalFile == null) return;
+                // libgdiplus takes the path as it is, so "\\" must become the folder separator.
+                originalFile = originalFile.Replace('\\', Path.DirectorySeparatorChar);
+                newFile = newFile.Replace('\\', Path.DirectorySeparatorChar);
                 Image image = Image.FromFile(originalFile); // load image from file
                 image.RotateFlip(RotateFlipType.Rotate180FlipNone); // rotated 180 degree
                 image.RotateFlip(RotateFlipType.Rotate180FlipNone); // rotated 180 degree

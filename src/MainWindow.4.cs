@@ -255,14 +255,30 @@ namespace Card_Table_Generator_Beta
             }
             catch (Exception)
             {
-                // This fallback name carries the time suffix. Process.Start below opens whichever
+                // This fallback name carries the time suffix. openfile below opens whichever
                 // file was actually written.
                 dkfile2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + GlobalVar.pdfside + DateTime.Now.ToString("hmmss") + ".pdf");
                 doc.Save(dkfile2);
             }
             // close pdf document
             doc.Close();
-            Process.Start(dkfile2);
+            openfile(dkfile2);
+        }
+
+        /// <summary>
+        /// Opens a saved file or a URL with the desktop's handler: xdg-open on Unix, where Mono's
+        /// Process.Start(path) fails, and Process.Start elsewhere.
+        /// </summary>
+        private static void openfile(string target)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + target + "\"");
+            }
+            else
+            {
+                Process.Start(target);
+            }
         }
 
         /// <summary>
@@ -287,7 +303,7 @@ namespace Card_Table_Generator_Beta
                     pg1.WriteLine(GlobalVar.pbcText);
                 }
             }
-            Process.Start(dkfile);
+            openfile(dkfile);
             statuschange("Successfully Saved to " + Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + ".PBCode.txt"));
         }
 

@@ -185,13 +185,13 @@ namespace Card_Table_Generator_Beta
 
         private void donationsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process.Start("http://ctg.example/?page_id=53");
+            openfile("http://ctg.example/?page_id=53");
         }
 
         private void BRRandom_Click(object sender, EventArgs e)
         {
             //rnd pick names from box
-            string[] array = Regex.Split(BRtextBox1.Text, "\r\n");
+            string[] array = BRtextBox1.Lines;
             // Empty lines are dropped so they can never be picked as names.
             array = array.Where(x1 => !string.IsNullOrEmpty(x1)).ToArray();
             int names1 = BRtextBox1.Lines.Count(line => !string.IsNullOrWhiteSpace(line));

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Select.HtmlToPdf;
 using System.Threading;
 using System.Text.RegularExpressions;
 

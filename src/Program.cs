@@ -5,6 +5,20 @@ using System.Windows.Forms;
 
 namespace Card_Table_Generator_Beta
 {
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new MainWindow());
+        }
+    }
+
     public partial class MainWindow : Form
     {
         /// <summary>
