@@ -286,14 +286,14 @@ namespace Card_Table_Generator_Beta
                         Directory.CreateDirectory(dbpath);
                     }
 
-                    if (Wrestler[106] != null)
+                    if (!string.IsNullOrEmpty(Wrestler[106]))
                     {
                         string pic106 = Path.Combine(dbpath + Wrestler[3] + "_FRONT.png");
                         ResizeImage(Wrestler[106], pic106, 800, 800);
                         Wrestler[106] = pic106;
                     }
 
-                    if (Wrestler[107] != null)
+                    if (!string.IsNullOrEmpty(Wrestler[107]))
                     {
                         string pic107 = Path.Combine(dbpath + Wrestler[3] + "_BACK.png");
                         ResizeImage(Wrestler[107], pic107, 300, 300);

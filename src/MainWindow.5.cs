@@ -223,6 +223,7 @@ namespace Card_Table_Generator_Beta
 
         private void radioPage1_CheckedChanged(object sender, EventArgs e)
         {
+            MarkersCheck();
             string page = "1";
             string seg = "1";
             // seg is "2" when boxMarkers is checked and "1" otherwise. It is saved together with
@@ -242,6 +243,7 @@ namespace Card_Table_Generator_Beta
 
         private void radioPage3_CheckedChanged(object sender, EventArgs e)
         {
+            MarkersCheck();
             string page = "3";
             string seg = "1";
             if (boxMarkers.Checked == true) { seg = "2"; }

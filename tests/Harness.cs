@@ -46,6 +46,11 @@ namespace CardTableGenerator.Tests
             }
             string home = Path.Combine(Path.GetTempPath(), "ctg-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(home, "Desktop"));
+            // This xdg-open only notes what the program opens, so no viewer starts.
+            string bin = Path.Combine(home, "bin");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"$HOME/opened\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
             // CodeBase, not Location: the runner may run a shadow copy.
             ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Child).Assembly.CodeBase).LocalPath + "\" " + test.GetType().FullName + " " + name);
             start.UseShellExecute = false;
@@ -54,6 +59,7 @@ namespace CardTableGenerator.Tests
             start.EnvironmentVariables["HOME"] = home;
             start.EnvironmentVariables["CTG_TEST_CHILD"] = "1";
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            start.EnvironmentVariables["PATH"] = bin + ":" + Environment.GetEnvironmentVariable("PATH");
             foreach (string xdg in new[] { "XDG_CONFIG_HOME", "XDG_DESKTOP_DIR", "XDG_PICTURES_DIR" })
             {
                 start.EnvironmentVariables.Remove(xdg);
@@ -95,6 +101,13 @@ namespace CardTableGenerator.Tests
         public static string AppData => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG");
         public static string Desktop => Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
         public static string Database => Path.Combine(AppData, "data", "CTG.accdb");
+
+        /// <summary>What the program handed to xdg-open, one line each.</summary>
+        public static string[] Opened()
+        {
+            string opened = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "opened");
+            return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
+        }
 
         /// <summary>
         /// Starts the main window. Unless firstStart, the database is put in place first, as after
