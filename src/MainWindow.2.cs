@@ -377,7 +377,7 @@ namespace Card_Table_Generator_Beta
             public static void ResizeImage(string originalFile, string newFile, int newWidth, int newHeight)
             {
                 if (originalFile == null) return;
-                // libgdiplus takes the path as it is, so "\\" must become the folder separator.
+                // libgdiplus takes the path as it is, so a backslash must become the folder separator.
                 originalFile = originalFile.Replace('\\', Path.DirectorySeparatorChar);
                 newFile = newFile.Replace('\\', Path.DirectorySeparatorChar);
                 Image image = Image.FromFile(originalFile); // load image from file
