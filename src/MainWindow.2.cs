@@ -351,7 +351,7 @@ namespace Card_Table_Generator_Beta
                         string cmd = "insert into ChartData (";
                         cmd = cmd + "ChartName, Image, Description, Dice, Roll1, Roll2, Roll3, Roll4, Roll5, Roll6, Roll7, Roll8, Roll9, Roll10, Roll11, Roll12";
                         cmd = cmd + ") values('";
-                        cmd = cmd + ChartName.Text + "','" + ChartImage.ImageLocation + "',?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                        cmd = cmd + ChartName.Text.Replace("'", "''") + "','" + ChartImage.ImageLocation + "',?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
                         command.CommandText = cmd;
                         command.Parameters.AddWithValue("@Description", DescriptionBox.Text);
                         command.Parameters.AddWithValue("@Dice", DicecomboBox.Text);

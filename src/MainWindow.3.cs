@@ -560,15 +560,18 @@ namespace Card_Table_Generator_Beta
         }
 
         /// <summary>
-        /// Doubles single quotes in Wrestler[1] to Wrestler[105] so the values can sit inside
-        /// single-quoted SQL literals. Every slot in that range must be non-null, or Replace
-        /// throws.
+        /// Doubles single quotes in Wrestler[1] to Wrestler[107] so the values can sit inside
+        /// single-quoted SQL literals. Every slot up to 105 must be non-null, or Replace throws;
+        /// the picture paths in 106 and 107 may be null.
         /// </summary>
         private void checkquotes()
         {
-            for (int i = 1; i < 106; i++)
+            for (int i = 1; i < 108; i++)
             {
-                Wrestler[i] = Wrestler[i].Replace("'", "''");
+                if (Wrestler[i] != null)
+                {
+                    Wrestler[i] = Wrestler[i].Replace("'", "''");
+                }
             }
         }
     }

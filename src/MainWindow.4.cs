@@ -649,13 +649,21 @@ namespace Card_Table_Generator_Beta
                         }
                         textShortName.Text = read["ShortName"].ToString();
                         string[] params1 = new string[10];
-                        // Height is stored as feet'inches". The split needs an apostrophe, or
-                        // params1[1] is out of range and the whole load falls into the catch. For
-                        // 6'2", the result is "6'" and "2\"".
+                        // Height is stored as feet'inches". For 6'2", the result is "6'" and
+                        // "2\"". A height without an apostrophe, such as an empty one, empties
+                        // both boxes and the load goes on.
                         params1 = Regex.Split(read["Height"].ToString(), "'");
-                        comboHeightFT.Text = params1[0] + "'";
-                        params1[1] = params1[1].Replace("\"", "");
-                        comboHeightIn.Text = params1[1] + "\"";
+                        if (params1.Length == 2)
+                        {
+                            comboHeightFT.Text = params1[0] + "'";
+                            params1[1] = params1[1].Replace("\"", "");
+                            comboHeightIn.Text = params1[1] + "\"";
+                        }
+                        else
+                        {
+                            comboHeightFT.Text = "";
+                            comboHeightIn.Text = "";
+                        }
                         textWeight.Text = read["Weight"].ToString();
                         textHome.Text = read["Home"].ToString();
                         l1OMove1.Text = read["Off1Mve1"].ToString();

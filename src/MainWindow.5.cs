@@ -23,7 +23,7 @@ namespace Card_Table_Generator_Beta
         /// </summary>
         private void pbcimport()
         {
-            cnvtdStr = importBox.Text;
+            cnvtdStr = string.Join("\r\n", importBox.Lines);
             cnvtdStr = cnvtdStr.Replace("\r\nHeight: ", "\r\n");            
             cnvtdStr = cnvtdStr.Replace(";", "");
             cnvtdStr = cnvtdStr.Replace(" Weight: ", "\r\n");
@@ -62,7 +62,7 @@ namespace Card_Table_Generator_Beta
             // the box's text. The box therefore holds the converted form once the import finishes.
             if (radioCOTG.Checked)
             {
-                cotgimport(importBox.Text);
+                cotgimport(string.Join("\r\n", importBox.Lines));
                 importBox.Text = cnvtdStr;
                 importCOTG(importBox.Text);
             }
@@ -192,8 +192,8 @@ namespace Card_Table_Generator_Beta
         {
             //rnd pick names from box
             string[] array = BRtextBox1.Lines;
-            // Empty lines are dropped so they can never be picked as names.
-            array = array.Where(x1 => !string.IsNullOrEmpty(x1)).ToArray();
+            // Empty and blank lines are dropped so they can never be picked as names.
+            array = array.Where(x1 => !string.IsNullOrWhiteSpace(x1)).ToArray();
             int names1 = BRtextBox1.Lines.Count(line => !string.IsNullOrWhiteSpace(line));
             int namesNeeded = 0;
             int.TryParse(BRcomboBox.Text, out namesNeeded);
@@ -356,6 +356,11 @@ namespace Card_Table_Generator_Beta
             {
                 savecardoptions("Inspired", "0");
             }                
+        }
+
+        private void comboBoxColor_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            savecardoptions("Template", comboBoxColor.Text);
         }
 
         private void textCreate_TextChanged(object sender, EventArgs e)

@@ -2337,6 +2337,7 @@ namespace Card_Table_Generator_Beta
             this.comboBoxColor.Name = "comboBoxColor";
             this.comboBoxColor.Size = new System.Drawing.Size(172, 21);
             this.comboBoxColor.TabIndex = 7;
+            this.comboBoxColor.SelectedIndexChanged += new System.EventHandler(this.comboBoxColor_SelectedIndexChanged);
             // 
             // boxInspired
             // 

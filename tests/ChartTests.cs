@@ -30,6 +30,20 @@ namespace CardTableGenerator.Tests
         }
 
         [Fact]
+        public void ChartNameWithAnApostropheIsSaved()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                app.Tab("tabChart");
+                app.SetText("ChartName", "Bob's Chart");
+                app.Click("saveToolStripMenuItem");
+                Assert.Empty(app.Messages);
+                Assert.Equal("Bob's Chart", Assert.Single(App.Query("select ChartName from ChartData"))["ChartName"]);
+            }
+        }
+
+        [Fact]
         public void ChartWithoutNameIsNotSaved()
         {
             if (Child.Relaunch(this)) return;

@@ -22,13 +22,13 @@ namespace CardTableGenerator.Tests
             return file;
         }
 
-        private static void Save(App app, string database, string name, string notes = "Slow starter", string picture = null)
+        private static void Save(App app, string database, string name, string notes = "Slow starter", string picture = null, bool height = true)
         {
             app.Tab("tabWrestler");
             app.SetText("DatabasecomboBox", database);
             app.SetText("textName", name);
-            app.SetText("comboHeightFT", "6'");
-            app.SetText("comboHeightIn", "2\"");
+            app.SetText("comboHeightFT", height ? "6'" : "");
+            app.SetText("comboHeightIn", height ? "2\"" : "");
             app.SetText("l1OMove1", "Suplex");
             app.SetText("l1OLvl1", " - 2");
             app.SetText("textNotes", notes);
@@ -175,6 +175,39 @@ namespace CardTableGenerator.Tests
                 app.Click("Loadbutton");
                 app.Click("saveToolStripMenuItem");
                 Assert.Equal(new[] { "Indie notes", "Other notes" }, Rows().Select(r => r["Notes"]).OrderBy(n => n));
+                Assert.Empty(app.Messages);
+            }
+        }
+
+        [Fact]
+        public void SaveOfAShortNameWithAnApostropheKeepsThePictures()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                Save(app, "Indie", "O'Leary", "First", Png());
+                Save(app, "Indie", "O'Leary", "Second", Png());
+                string front = Path.Combine(App.AppData, "data", "Indie", "O'Leary_FRONT.png");
+                Assert.Empty(app.Messages);
+                Assert.Equal(new object[] { "O'Leary", "Second", front }, new[] { "ShortName", "Notes", "FrontImg" }.Select(c => Rows().Single()[c]));
+                Assert.True(File.Exists(front));
+            }
+        }
+
+        [Fact]
+        public void LoadOfAWrestlerSavedWithoutHeightFillsTheRest()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                Save(app, "Indie", "Tall Tom");
+                Save(app, "Indie", "No Height", "Short notes", height: false);
+                Select(app, "Tall Tom", "Indie");
+                app.Click("Loadbutton");
+                Select(app, "No Height", "Indie");
+                app.Click("Loadbutton");
+                Assert.Equal(new[] { "No Height", "", "", "Short notes" },
+                    new[] { "textName", "comboHeightFT", "comboHeightIn", "textNotes" }.Select(c => app.Get<Control>(c).Text));
                 Assert.Empty(app.Messages);
             }
         }

@@ -54,6 +54,7 @@ namespace CardTableGenerator.Tests
             var sizes = new[] { ("radioPage1", 315, 396), ("radioPage2", 612, 792), ("radioPage3", 595, 842), ("radioPage4", 595, 842), ("radioPage5", 284, 419) };
             using (App app = Card("Hulk"))
             {
+                int opens = 0;
                 foreach (var (page, width, height) in sizes)
                 {
                     app.Get<RadioButton>(page).Checked = true;
@@ -62,7 +63,7 @@ namespace CardTableGenerator.Tests
                         string pdf = Path.Combine(App.Desktop, "Hulk_" + side + ".pdf");
                         File.Delete(pdf);
                         Export(app, side);
-                        Assert.Equal(pdf, App.Opened().Last());
+                        Assert.Equal(pdf, App.Opened(++opens).Last());
                         Match box = Regex.Match(File.ReadAllText(pdf, Encoding.GetEncoding("ISO-8859-1")), @"/MediaBox \[0 0 ([\d.]+) ([\d.]+)\]");
                         Assert.True(box.Success, page + " " + side);
                         Assert.InRange(double.Parse(box.Groups[1].Value, CultureInfo.InvariantCulture), width - 1, width + 1);
@@ -189,28 +190,53 @@ namespace CardTableGenerator.Tests
             }
         }
 
+        /// <summary>Saves the Ocean template in Form3, opened from the Tools menu.</summary>
+        private static void SaveOcean(App app)
+        {
+            app.OnDialog = form =>
+            {
+                App.Field<ComboBox>(form, "comboTemplate").Text = "Ocean";
+                for (int i = 0; i < 8; i++)
+                {
+                    App.Field<TextBox>(form, TemplateBoxes[i]).Text = Template[i];
+                }
+                App.Click(form, "Savebutton");
+                App.Click(form, "Closebutton");
+            };
+            app.Click("coloredCardTemplateeToolStripMenuItem");
+        }
+
         [Fact]
         public void TemplateSavedInForm3IsListedAndColoursTheBack()
         {
             if (Child.Relaunch(this)) return;
             using (App app = Card("Hulk"))
             {
-                app.OnDialog = form =>
-                {
-                    App.Field<ComboBox>(form, "comboTemplate").Text = "Ocean";
-                    for (int i = 0; i < 8; i++)
-                    {
-                        App.Field<TextBox>(form, TemplateBoxes[i]).Text = Template[i];
-                    }
-                    App.Click(form, "Savebutton");
-                    App.Click(form, "Closebutton");
-                };
-                app.Click("coloredCardTemplateeToolStripMenuItem");
+                SaveOcean(app);
                 Assert.Contains("Ocean", app.Get<ComboBox>("comboBoxColor").Items.Cast<string>());
                 app.Get<CheckBox>("boxColored").Checked = true;
                 app.SetText("comboBoxColor", "Ocean");
                 string html = Export(app, "back");
                 AssertColours(html, Template);
+                Assert.Empty(app.Messages);
+            }
+        }
+
+        [Fact]
+        public void ChosenTemplateComesBackOnTheNextStart()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                SaveOcean(app);
+                app.Get<CheckBox>("boxColored").Checked = true;
+                app.Get<ComboBox>("comboBoxColor").SelectedItem = "Ocean";
+                SaveOcean(app);
+            }
+            using (App app = Card("Hulk"))
+            {
+                Assert.Equal("Ocean", app.Get<ComboBox>("comboBoxColor").Text);
+                AssertColours(Export(app, "back"), Template);
                 Assert.Empty(app.Messages);
             }
         }

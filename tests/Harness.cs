@@ -102,10 +102,17 @@ namespace CardTableGenerator.Tests
         public static string Desktop => Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
         public static string Database => Path.Combine(AppData, "data", "CTG.accdb");
 
-        /// <summary>What the program handed to xdg-open, one line each.</summary>
-        public static string[] Opened()
+        /// <summary>
+        /// What the program handed to xdg-open, one line each. The program does not wait for
+        /// xdg-open, so this waits up to ten seconds for the count of lines expected.
+        /// </summary>
+        public static string[] Opened(int count = 1)
         {
             string opened = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "opened");
+            for (int wait = 0; wait < 100 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < count); wait++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
             return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
         }
 

@@ -92,6 +92,20 @@ namespace CardTableGenerator.Tests
         }
 
         [Fact]
+        public void BattleRoyalNeverPicksABlankLine()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                app.Tab("tabBattleRoyal");
+                app.SetText("BRtextBox1", "Alpha\n" + string.Concat(Enumerable.Repeat("   \n", 8)) + "Beta");
+                app.SetText("BRcomboBox", "2");
+                app.Click("BRRandom");
+                Assert.Equal(new[] { "Alpha", "Beta" }, app.Get<TextBox>("BRtextBox2").Lines.OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void DiceChoiceSwitchesRowsSevenToTwelve()
         {
             if (Child.Relaunch(this)) return;
@@ -150,6 +164,14 @@ namespace CardTableGenerator.Tests
             app.Click("importButton");
         }
 
+        /// <summary>Alt+F12 in the paste box shows the COTG choice, which is then ticked.</summary>
+        private static void ChooseCotg(App app)
+        {
+            app.Tab("tabEdit");
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Get<TextBox>("importBox"), new object[] { new KeyEventArgs(Keys.F12 | Keys.Alt) });
+            app.Get<RadioButton>("radioCOTG").Checked = true;
+        }
+
         [Fact]
         public void PastedCardsAreImported()
         {
@@ -164,12 +186,28 @@ namespace CardTableGenerator.Tests
                 app.Tab("tabEdit");
                 RadioButton cotg = app.Get<RadioButton>("radioCOTG");
                 Assert.False(cotg.Visible);
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Get<TextBox>("importBox"), new object[] { new KeyEventArgs(Keys.F12 | Keys.Alt) });
+                ChooseCotg(app);
                 Assert.True(cotg.Visible);
-                cotg.Checked = true;
                 Import(app, CotgCard());
                 Assert.Equal(new[] { "Ann Example", "5'", "9\"", "180", "Kick21", " - 2", "Dodge21 - 2", "A", "B", "C", "D", "E", "F", "G", "H", "Her notes" },
                     new[] { "textName", "comboHeightFT", "comboHeightIn", "textWeight", "l2OMove1", "l2OLvl1", "l2DMove1", "RopesBox", "RingBox", "AgilityBox", "DisqualificationBox", "TurnbuckleBox", "DeathjumpBox", "PowerBox", "CageBox", "textNotes" }.Select(c => app.Get<Control>(c).Text));
+                Assert.Empty(app.Messages);
+            }
+        }
+
+        [Fact]
+        public void PastedCardsWithNewlineLineEndsAreImported()
+        {
+            if (Child.Relaunch(this)) return;
+            using (App app = new App())
+            {
+                Import(app, PbCard().Replace("\r\n", "\n"));
+                Assert.Equal(new[] { "Bob Example", "Hometown", "Block36 - 3", "Notes here" },
+                    new[] { "textName", "textHome", "l3DMove6", "textNotes" }.Select(c => app.Get<Control>(c).Text));
+                ChooseCotg(app);
+                Import(app, CotgCard().Replace("\r\n", "\n"));
+                Assert.Equal(new[] { "Ann Example", "180", "Dodge21 - 2", "Her notes" },
+                    new[] { "textName", "textWeight", "l2DMove1", "textNotes" }.Select(c => app.Get<Control>(c).Text));
                 Assert.Empty(app.Messages);
             }
         }
