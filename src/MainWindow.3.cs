@@ -561,8 +561,8 @@ namespace Card_Table_Generator_Beta
 
         /// <summary>
         /// Doubles single quotes in Wrestler[1] to Wrestler[107] so the values can sit inside
-        /// single-quoted SQL literals. Every slot up to 105 must be non-null, or Replace throws;
-        /// the picture paths in 106 and 107 may be null.
+        /// single-quoted SQL literals. Null slots, such as the picture paths of a wrestler
+        /// imported without pictures, are skipped.
         /// </summary>
         private void checkquotes()
         {

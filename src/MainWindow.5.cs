@@ -194,7 +194,7 @@ namespace Card_Table_Generator_Beta
             string[] array = BRtextBox1.Lines;
             // Empty and blank lines are dropped so they can never be picked as names.
             array = array.Where(x1 => !string.IsNullOrWhiteSpace(x1)).ToArray();
-            int names1 = BRtextBox1.Lines.Count(line => !string.IsNullOrWhiteSpace(line));
+            int names1 = array.Length;
             int namesNeeded = 0;
             int.TryParse(BRcomboBox.Text, out namesNeeded);
             // When more names are requested than are available, the request is lowered to the

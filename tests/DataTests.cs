@@ -188,8 +188,9 @@ namespace CardTableGenerator.Tests
                 Save(app, "Indie", "O'Leary", "First", Png());
                 Save(app, "Indie", "O'Leary", "Second", Png());
                 string front = Path.Combine(App.AppData, "data", "Indie", "O'Leary_FRONT.png");
+                Dictionary<string, object> row = Rows().Single();
                 Assert.Empty(app.Messages);
-                Assert.Equal(new object[] { "O'Leary", "Second", front }, new[] { "ShortName", "Notes", "FrontImg" }.Select(c => Rows().Single()[c]));
+                Assert.Equal(new object[] { "O'Leary", "Second", front }, new[] { "ShortName", "Notes", "FrontImg" }.Select(c => row[c]));
                 Assert.True(File.Exists(front));
             }
         }
