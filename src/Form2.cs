@@ -213,6 +213,7 @@ namespace Card_Table_Generator_Beta
             catch (Exception error)
             {
                 MessageBox.Show("Error " + error);
+                connection.Close();
             }
         }
         /// <summary>
@@ -385,7 +386,7 @@ namespace Card_Table_Generator_Beta
                 specific_split_values[row] = specific_split_values[row].Replace(" - 1", " - 1#");
                 specific_split_values[row] = specific_split_values[row].Replace(" - 2", " - 2#");
                 specific_split_values[row] = specific_split_values[row].Replace(" - 3", " - 3#");
-                specific_split_values[row] = specific_split_values[row].Replace("PIN", "PIN#");
+                specific_split_values[row] = Regex.Replace(specific_split_values[row], @"\bPIN\b", "PIN#");
                 specific_split_values[row] += "##";
                 //skip a line because it's empty
                 if (row == 17 || row == 30)
@@ -605,15 +606,15 @@ namespace Card_Table_Generator_Beta
             // Indices 44-52 are the lines left after cotgimport turned each labelled rating into
             // its own line. Their order here follows the card layout, not the numeric order of the
             // Wrestler slots.
-            Wrestler[97] = specific_split_values[44];//Rules text
-            Wrestler[99] = specific_split_values[45];//Ring path
-            Wrestler[102] = specific_split_values[46];//deathjump
+            Wrestler[97] = specific_split_values[44];//ropes
+            Wrestler[99] = specific_split_values[45];//ring
+            Wrestler[102] = specific_split_values[46];//agility
             Wrestler[101] = specific_split_values[47];//dq
-            Wrestler[98] = specific_split_values[48];//ropes
-            Wrestler[100] = specific_split_values[49];//turnbuckle
-            Wrestler[103] = specific_split_values[50];//agility
-            Wrestler[104] = specific_split_values[51];//power
-            Wrestler[105] = specific_split_values[52];//cage
+            Wrestler[98] = specific_split_values[48];//turnbuckle
+            Wrestler[100] = specific_split_values[49];//deathjump
+            Wrestler[103] = specific_split_values[50];//power
+            Wrestler[104] = specific_split_values[51];//cage
+            Wrestler[105] = specific_split_values[52];//notes
             Wrestler[106] = null;//no front view image
             Wrestler[107] = null;//no back view image
         

@@ -321,6 +321,7 @@ namespace Card_Table_Generator_Beta
                         command.CommandText = cmd;
                         command.ExecuteNonQuery();
                         connection.Close();
+                        statuschange("Wrestler Saved");
 	                }
 	                catch (Exception ex)
 	                {
@@ -328,7 +329,6 @@ namespace Card_Table_Generator_Beta
                         connection.Close();
                     }
                     loaddatabase();
-                    statuschange("Wrestler Saved");
 	            }
                 else if (tabControl1.SelectedTab == tabControl1.TabPages["tabChart"])
 	            {
@@ -337,9 +337,7 @@ namespace Card_Table_Generator_Beta
                         MessageBox.Show("Please fill in a chart name.");
                         int i; bool bb;
                         bb = Int32.TryParse(Rollfrom1.Text.ToString(), out i);
-                        MessageBox.Show(i.ToString());
                         bb = Int32.TryParse(Rollto1.Text.ToString(), out i);
-                        MessageBox.Show(i.ToString());
                         return;
                     }
                   
@@ -350,9 +348,11 @@ namespace Card_Table_Generator_Beta
                         command.Connection = connection;
                         string cmd = "insert into ChartData (";
                         cmd = cmd + "ChartName, Image, Description, Dice, Roll1, Roll2, Roll3, Roll4, Roll5, Roll6, Roll7, Roll8, Roll9, Roll10, Roll11, Roll12";
-                        cmd = cmd + ") values('";
-                        cmd = cmd + ChartName.Text.Replace("'", "''") + "','" + ChartImage.ImageLocation + "',?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+                        cmd = cmd + ") values(";
+                        cmd = cmd + "?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
                         command.CommandText = cmd;
+                        command.Parameters.AddWithValue("@ChartName", ChartName.Text);
+                        command.Parameters.AddWithValue("@Image", ChartImage.ImageLocation ?? "");
                         command.Parameters.AddWithValue("@Description", DescriptionBox.Text);
                         command.Parameters.AddWithValue("@Dice", DicecomboBox.Text);
                         ComboBox[] rollfrom = { Rollfrom1, Rollfrom2, Rollfrom3, Rollfrom4, Rollfrom5, Rollfrom6, Rollfrom7, Rollfrom8, Rollfrom9, Rollfrom10, Rollfrom11, Rollfrom12 };
@@ -387,6 +387,7 @@ namespace Card_Table_Generator_Beta
                 Image newImage = image.GetThumbnailImage(newWidth, newHeight, null, System.IntPtr.Zero);
                 image.Dispose(); // dispose the loaded image, avoid file being used by another process
                 newImage.Save(newFile); 
+                newImage.Dispose();
             }
 
             private void pictureThumbnail_Click(object sender, EventArgs e)
@@ -417,6 +418,7 @@ namespace Card_Table_Generator_Beta
                     currentFolder = Path.GetDirectoryName(openFileDialog1.FileName);
                     pictureFront.ImageLocation = openFileDialog1.FileName;
                     Image image = Image.FromFile(openFileDialog1.FileName);
+                    image.Dispose();
                 }
             }
 

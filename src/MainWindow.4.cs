@@ -255,9 +255,10 @@ namespace Card_Table_Generator_Beta
             }
             catch (Exception)
             {
-                // This fallback name carries the time suffix. openfile below opens whichever
-                // file was actually written.
-                dkfile2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + GlobalVar.pdfside + DateTime.Now.ToString("hmmss") + ".pdf");
+                // This fallback name carries the time suffix in pdfside, so openfile below and
+                // the caller's status both name the file that was actually written.
+                GlobalVar.pdfside += DateTime.Now.ToString("hmmss");
+                dkfile2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + GlobalVar.pdfside + ".pdf");
                 doc.Save(dkfile2);
             }
             // close pdf document
@@ -434,6 +435,7 @@ namespace Card_Table_Generator_Beta
             catch (Exception ex)
             {
                 MessageBox.Show("loaddatabase Error " + ex);
+                connection.Close();
             }
             // The filter text is restored before loadWrestlersList, which reads it to build its
             // WHERE clause.
@@ -604,6 +606,7 @@ namespace Card_Table_Generator_Beta
             catch (Exception ex)
             {
                 MessageBox.Show("loadcolortemplates Error " + ex);
+                connection.Close();
             }
         }
 
@@ -767,10 +770,9 @@ namespace Card_Table_Generator_Beta
                         textNotes.Text = read["Notes"].ToString();
                         if (read["FrontImg"].ToString() != "")
                         {
-                            // The front and back images are both resized to the same backart.png.
-                            // When a record has both, the back image at 150 x 150 overwrites the
-                            // front one written at 800 x 800.
-                            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\backart.png");
+                            // The front image goes to frntart.png at 800 high and the back image to
+                            // backart.png at 150 high, the files the card export reads.
+                            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\frntart.png");
                             ResizeImage(read["FrontImg"].ToString(), ctgfldr1, 800, 800);
                         }
                         pictureFront.ImageLocation = read["FrontImg"].ToString();
@@ -830,6 +832,7 @@ namespace Card_Table_Generator_Beta
             catch (Exception ex)
             {
                 MessageBox.Show("loadWrestlersList Error " + ex);
+                connection.Close();
             }
         }
 

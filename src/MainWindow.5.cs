@@ -122,6 +122,11 @@ namespace Card_Table_Generator_Beta
 
         private void Deletebutton_Click(object sender, EventArgs e)
         {            
+            // Nothing happens when no wrestler is selected.
+            if (WrestlerlistView.SelectedItems.Count == 0)
+            {
+                return;
+            }
             string wname = WrestlerlistView.SelectedItems[0].Text;
             string promoname = WrestlerlistView.SelectedItems[0].SubItems[1].Text;
             string widname = WrestlerlistView.SelectedItems[0].SubItems[2].Text;

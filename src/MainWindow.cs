@@ -353,13 +353,20 @@ namespace Card_Table_Generator_Beta
                 // always ends up at index 1 and every fixed index below stays valid.
                 while (!split[1].Contains("'"))
                 {
+                    // A card whose height has no apostrophe runs out of lines before the fixed
+                    // indexes below, so it fails as a short paste does.
+                    if (split.Length < 53)
+                    {
+                        MessageBox.Show("Import Failed. Incorrect format.");
+                        return;
+                    }
                     if (split[1] != "")
                     {
                         textName.Text = textName.Text + "\r\n" + split[1];
                     }
                     var indexToRemove = 1;
-                    // This builds a new array without element 1. The loop ends only when index 1
-                    // contains an apostrophe, so the height line must be present.
+                    // This builds a new array without element 1. The loop goes on only while index
+                    // 1 has no apostrophe, so the height line must be present.
                     split = split.Where((source, index) => index != indexToRemove).ToArray();
                 }
 
@@ -410,8 +417,8 @@ namespace Card_Table_Generator_Beta
                     split[i] = split[i].Replace(" - 2", " - 2#");
                     split[i] = split[i].Replace(" - 3", " - 3#");
                     // "PIN" is followed by a separator so that any text after it goes into the
-                    // next part. Every occurrence is replaced, including inside move names.
-                    split[i] = split[i].Replace("PIN", "PIN#");
+                    // next part. Only the word PIN counts, not the letters inside a move name.
+                    split[i] = Regex.Replace(split[i], @"\bPIN\b", "PIN#");
                     split[i] = split[i] + "##";
                     if (i == 17 || i == 30)
                     { i = i + 1; }

@@ -167,7 +167,14 @@ namespace Card_Table_Generator_Beta
                 + GlobalVar.rps + "<br>\r\n            Turnbuckle - " + GlobalVar.tbckl + "<br>\r\n            Ring - " + GlobalVar.rng + "<br>\r\n            Deathjump - " + GlobalVar.dthjmp
                 + "<br>\r\n            Disqualification " + GlobalVar.dq + "</td>\r\n          <td width=\"15%\" style=\"font-size: 7.5pt; text-align: right;\">Agility<br>\r\n            Power<br>\r\n            Cage</td>\r\n          <td width=\"5%\" style=\"font-size: 7.5pt; text-align: right;\">"
                 + GlobalVar.ag + "<br>\r\n            " + GlobalVar.pw + "<br>\r\n            " + GlobalVar.cg + "</td>\r\n          <td>&nbsp;</td>\r\n        </tr>\r\n        <tr>\r\n          <td colspan=\"4\" class=\"notes\">"
-                + GlobalVar.nts + "</td>\r\n        </tr>\r\n      </tbody></table></td>\r\n    </tr>\r\n    <tr>\r\n      <td colspan=\"8\" class=\"cbox\" style=\"color: " + cText + "\" ><span style=\"float:left;\">" + GlobalVar.crtd + "</span><span style=\"float:right;\">" + GlobalVar.insprd + "</span></td>\r\n      </tr>\r\n</table>\r\n\r\n</td></tr>\r\n</tbody></table></td></tr>\r\n<tr><tr>\r\n</tbody></table>\r\n\r\n</body></html>";
+                + GlobalVar.nts + "</td>\r\n        </tr>\r\n      </tbody></table></td>\r\n    </tr>\r\n    <tr>\r\n      <td colspan=\"8\" class=\"cbox\" style=\"color: " + cText + "\" ><span style=\"float:left;\">" + GlobalVar.crtd + "</span><span style=\"float:right;\">" + GlobalVar.insprd + "</span></td>\r\n      </tr>\r\n</table>\r\n\r\n</td></tr>\r\n</tbody></table></td></tr>\r\n<tr>";
+            // As on the plain back, this fills the "<tr>" left open above, and without outline
+            // markers that row stays empty.
+            if (GlobalVar.pdfmarkers == "cotgoutline")
+            {
+                GlobalVar.htmlText += "<td class=\"bottomout\" align=\"center\" valign=\"middle\">&nbsp;</td></tr>";
+            }
+            GlobalVar.htmlText += "\r\n</tbody></table>\r\n\r\n</body></html>";
         }
 
         /// <summary>

@@ -169,6 +169,11 @@ namespace CardTableGenerator.Tests
                 app.Click("Loadbutton");
                 Assert.Same(app.Get<TabPage>("tabWrestler"), app.Get<TabControl>("tabControl1").SelectedTab);
                 Assert.Equal(Path.Combine(App.AppData, "data", "Indie", "First_BACK.png"), app.Get<PictureBox>("pictureThumbnail").ImageLocation);
+                using (Image front = Image.FromFile(Path.Combine(App.AppData, "card_files", "frntart.png")))
+                using (Image back = Image.FromFile(Path.Combine(App.AppData, "card_files", "backart.png")))
+                {
+                    Assert.Equal((800, 150), (front.Height, back.Height));
+                }
                 Assert.Equal(new[] { "Indie", "First\r\nSecond", "First", "6'", "2\"", "Suplex", " - 2", "Indie notes" },
                     new[] { "DatabasecomboBox", "textName", "textShortName", "comboHeightFT", "comboHeightIn", "l1OMove1", "l1OLvl1", "textNotes" }.Select(c => app.Get<Control>(c).Text));
                 Select(app, "First", "Other");
@@ -223,6 +228,8 @@ namespace CardTableGenerator.Tests
                 Save(app, "Other", "Iron Mike");
                 string front = Path.Combine(App.AppData, "data", "Indie", "Iron Mike_FRONT.png");
                 string back = Path.Combine(App.AppData, "data", "Indie", "Iron Mike_BACK.png");
+                app.Tab("tabEdit");
+                app.Click("Deletebutton");
                 Select(app, "Iron Mike", "Indie");
                 app.Click("Deletebutton");
                 Assert.Equal(2, Rows().Count);
@@ -376,6 +383,30 @@ namespace CardTableGenerator.Tests
                 });
                 Assert.Equal(new[] { "Overwrite Iron Mike from Old? ", "Overwrite Iron Mike from Old? " }, app.Messages);
                 Assert.Equal(new object[] { "Second" }, Rows().Select(r => r["Notes"]));
+            }
+        }
+
+        [Fact]
+        public void ListsThatFailOnceLeaveTheConnectionsUsable()
+        {
+            if (Child.Relaunch(this)) return;
+            WriteCard("Old", "Iron Mike");
+            using (App app = new App())
+            {
+                Importer(app, form =>
+                {
+                    App.Query("alter table WrestlersData rename to Hidden");
+                    ChooseOld(form, "Old");
+                    App.Query("alter table Hidden rename to WrestlersData");
+                    ImportOne(form, "Iron Mike");
+                    App.Query("alter table WrestlersData rename to Hidden");
+                });
+                App.Query("alter table Hidden rename to WrestlersData");
+                Save(app, "Indie", "Big Ben");
+                Assert.Equal(new[] { "Error", "loaddatabase", "loadWrestlersList", "loadWrestlersList" }, app.Messages.Select(m => m.Split(' ')[0]));
+                Assert.All(app.Messages, m => Assert.Contains("no such table", m));
+                Assert.Equal(new[] { "Iron Mike/Old", "Big Ben/Indie" }, Rows().Select(r => r["FullName"] + "/" + r["WDatabase"]));
+                Assert.Equal(new[] { "Big Ben/Indie", "Iron Mike/Old" }, Listed(app.Get<ListView>("WrestlerlistView")).OrderBy(s => s));
             }
         }
 

@@ -124,6 +124,11 @@ namespace CardTableGenerator.Tests
                     Assert.Equal(expected, Count(back, "class=\"bottomout\""));
                     Assert.Equal(expected, Count(Export(app, "front"), "class=\"fronttopout\""));
                 }
+                app.Get<CheckBox>("boxColored").Checked = true;
+                app.Get<RadioButton>("radioPage3").Checked = true;
+                app.Get<CheckBox>("boxMarkers").Checked = true;
+                string coloured = Export(app, "back");
+                Assert.Equal((1, 1, 0), (Count(coloured, "class=\"topout\""), Count(coloured, "class=\"bottomout\""), Count(coloured, "<tr><tr>")));
             }
         }
 
