@@ -20,7 +20,7 @@ namespace Card_Table_Generator_Beta
         /// <summary>
         /// This is a sentinel shared between the lookup and the import paths. "0" means no match or
         /// already deleted, "Skip" means the user declined to overwrite, and any other value is the
-        /// WID of the matching row.
+        /// WID of the matching row. importWrestler also sets "Skip" when a card cannot be read.
         /// </summary>
         string WID = "";
         string pathData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\data\\");
@@ -275,7 +275,7 @@ namespace Card_Table_Generator_Beta
                     cotgimport(loadtext);//convert to csv
 
                     importWrestler(cnvtdStr);
-                    statuschange(FillWrestler + " Successfully Imported");
+                    statuschange(FillWrestler + (WID == "Skip" ? " Not Imported" : " Successfully Imported"));
                 }
                 else { statuschange(FillWrestler + " Not Imported"); }
                 // The sentinel is reset so the next import starts from "not found".
@@ -344,6 +344,14 @@ namespace Card_Table_Generator_Beta
             //check for missing height
             while (!specific_split_values[1].Contains("'"))
             {
+                // A card whose height has no apostrophe runs out of lines before the fixed
+                // indexes below, so it is not imported.
+                if (specific_split_values.Length < 53)
+                {
+                    MessageBox.Show("Import Failed. Incorrect format.");
+                    WID = "Skip";
+                    return;
+                }
                 if (specific_split_values[1] != "")
                 { Wrestler[2] = specific_split_values[1]; }
                 int indexToRemove = 1;
