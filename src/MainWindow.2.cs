@@ -335,9 +335,6 @@ namespace Card_Table_Generator_Beta
                     if (ChartName.Text == "")
                     {
                         MessageBox.Show("Please fill in a chart name.");
-                        int i; bool bb;
-                        bb = Int32.TryParse(Rollfrom1.Text.ToString(), out i);
-                        bb = Int32.TryParse(Rollto1.Text.ToString(), out i);
                         return;
                     }
                   
