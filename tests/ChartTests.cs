@@ -11,7 +11,7 @@ namespace CardTableGenerator.Tests
             using (App app = new App())
             {
                 app.Tab("tabChart");
-                app.SetText("ChartName", "Ring Chart");
+                app.SetText("ChartName", "Bob's Ring Chart");
                 app.SetText("DescriptionBox", "When thrown");
                 app.SetText("DicecomboBox", "2 Dice");
                 string[,] rows = { { "2", "4", "Miss" }, { "5", "8", "Hit" }, { "9", "12", "Pin" } };
@@ -24,22 +24,8 @@ namespace CardTableGenerator.Tests
                 app.Click("saveToolStripMenuItem");
                 Assert.Empty(app.Messages);
                 var chart = Assert.Single(App.Query("select * from ChartData"));
-                Assert.Equal(new object[] { "Ring Chart", "When thrown", "2 Dice", "2-4 Miss", "5-8 Hit", "9-12 Pin", "- " },
+                Assert.Equal(new object[] { "Bob's Ring Chart", "When thrown", "2 Dice", "2-4 Miss", "5-8 Hit", "9-12 Pin", "- " },
                     new[] { chart["ChartName"], chart["Description"], chart["Dice"], chart["Roll1"], chart["Roll2"], chart["Roll3"], chart["Roll12"] });
-            }
-        }
-
-        [Fact]
-        public void ChartNameWithAnApostropheIsSaved()
-        {
-            if (Child.Relaunch(this)) return;
-            using (App app = new App())
-            {
-                app.Tab("tabChart");
-                app.SetText("ChartName", "Bob's Chart");
-                app.Click("saveToolStripMenuItem");
-                Assert.Empty(app.Messages);
-                Assert.Equal("Bob's Chart", Assert.Single(App.Query("select ChartName from ChartData"))["ChartName"]);
             }
         }
 
