@@ -265,7 +265,7 @@ namespace Card_Table_Generator_Beta
             else
             {
 
-                string FillWrestler = WrestlerlistBox.GetItemText(WrestlerlistBox.SelectedItem); ;//get name
+                string FillWrestler = WrestlerlistBox.GetItemText(WrestlerlistBox.SelectedItem);//get name
                 checkexistingwrestler(FillWrestler, EditDatabasecomboBox2.Text);
                 // Only a "Skip" from the overwrite prompt stops this import. A missing wrestler
                 // and a confirmed overwrite both continue.
@@ -354,8 +354,7 @@ namespace Card_Table_Generator_Beta
                 }
                 if (specific_split_values[1] != "")
                 { Wrestler[2] = specific_split_values[1]; }
-                int indexToRemove = 1;
-                specific_split_values = specific_split_values.Where((source, index) => index != indexToRemove).ToArray();
+                specific_split_values = specific_split_values.Where((source, index) => index != 1).ToArray();
             }
             Wrestler[4] = specific_split_values[1]; //height
             Wrestler[5] = specific_split_values[2];// weight

@@ -269,8 +269,7 @@ namespace Card_Table_Generator_Beta
             // dropped. A single long word with no space is left as it stands.
             if (textName.Lines.Length > 0 && textName.Lines[0].Length > 12)
             {
-                String[] allmatches = new string[10];
-                allmatches = System.Text.RegularExpressions.Regex.Split(textName.Lines[0], " ");
+                String[] allmatches = Regex.Split(textName.Lines[0], " ");
 
                 if (allmatches.Length > 1)
                 {

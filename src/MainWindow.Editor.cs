@@ -22,8 +22,7 @@ namespace Card_Table_Generator_Beta
         	public void importPBC(string strValue)
             {
                 string[] importLines = Regex.Split(strValue, "\r\n");
-                int x = importLines.Length;
-                if (x < 54)
+                if (importLines.Length < 54)
                 {
                     MessageBox.Show("Import Failed. Incorrect format.");
                 }
@@ -31,9 +30,8 @@ namespace Card_Table_Generator_Beta
                 {
                     newWrestlerToolStripMenuItem.PerformClick();
                     textName.Text = importLines[0];
-                    string[] tSplitHeight = new string[10];
                     importLines[1] = importLines[1].Replace("' ", "'");
-                    tSplitHeight = Regex.Split(importLines[1], "'");
+                    string[] tSplitHeight = Regex.Split(importLines[1], "'");
                     comboHeightFT.Text = tSplitHeight[0] + "'";
                     tSplitHeight[1] = tSplitHeight[1].Replace("\"", "");
                     comboHeightIn.Text = tSplitHeight[1] + "\"";
@@ -414,8 +412,6 @@ namespace Card_Table_Generator_Beta
                     ResizeImage(openFileDialog1.FileName, pic106, 800, 800);
                     currentFolder = Path.GetDirectoryName(openFileDialog1.FileName);
                     pictureFront.ImageLocation = openFileDialog1.FileName;
-                    Image image = Image.FromFile(openFileDialog1.FileName);
-                    image.Dispose();
                 }
             }
 
@@ -469,8 +465,7 @@ namespace Card_Table_Generator_Beta
 
                 if (textShortName.TextLength > 12) 
                 {
-                    string[] name = new string[10];
-                    name = System.Text.RegularExpressions.Regex.Split(textShortName.Text, " ");
+                    string[] name = Regex.Split(textShortName.Text, " ");
                     textShortName.Text = name[0];
                 }
             }

@@ -209,12 +209,11 @@ namespace Card_Table_Generator_Beta
                 BRcomboBox.Text = names1.ToString();
                 namesNeeded = names1;
             }
-            List<string> alist = new List<string>(array);
             var rnd = new Random();
             // Ordering by a random key shuffles the list, and the first namesNeeded entries are
             // taken. When the combo text is not a number, namesNeeded stays 0 and the output box
             // is emptied.
-            var sortedList = alist.OrderBy(i => rnd.Next()).ToList();
+            var sortedList = array.OrderBy(i => rnd.Next()).ToList();
             var newlist = sortedList.GetRange(0, namesNeeded);
             BRtextBox2.Text = string.Join("\r\n", newlist);
         }

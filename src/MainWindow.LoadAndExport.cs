@@ -152,33 +152,29 @@ namespace Card_Table_Generator_Beta
         /// </summary>
         private void html2pdf()
         {
-            string value = "A4";
+            PdfPageSize pageSize = PdfPageSize.A4;
             string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\export.html");
 
             if (GlobalVar.pdfpagesize == "A4")
             {
-                value = "A4";
+                pageSize = PdfPageSize.A4;
             }
             else if (GlobalVar.pdfpagesize == "Letter")
             {
-                value = "Letter";
+                pageSize = PdfPageSize.Letter;
             }
             else if (GlobalVar.pdfpagesize == "Playing Card")
             {
                 // "Playing Card" still prints on an A4 page. Only the HTML layout differs, since
                 // it is built by minifront instead of htmlfront.
-                value = "A4";
+                pageSize = PdfPageSize.A4;
             }
             else
             {
-                value = "Custom";
+                pageSize = PdfPageSize.Custom;
             }
 
-            // Enum.Parse ignores case here. Each value must still name a member of
-            // SelectPdf.PdfPageSize, or Parse throws.
-            SelectPdf.PdfPageSize pageSize = (SelectPdf.PdfPageSize)Enum.Parse(typeof(SelectPdf.PdfPageSize), value, true);
-            string value2 = "Portrait";
-            SelectPdf.PdfPageOrientation pdfOrientation = (SelectPdf.PdfPageOrientation)Enum.Parse(typeof(SelectPdf.PdfPageOrientation), value2, true);
+            PdfPageOrientation pdfOrientation = PdfPageOrientation.Portrait;
             int pdfPageWidth = 1024;
             int pdfPageHeight = GlobalVar.pdfcardheight;
             if (GlobalVar.pdfpagesize == "A4")
@@ -200,17 +196,7 @@ namespace Card_Table_Generator_Beta
                 pdfPageWidth = GlobalVar.pdfcardwidth;
             }
             int webPageWidth = pdfPageWidth;
-            try
-            {
-                webPageWidth = Convert.ToInt32("");
-            }
-            catch { }
             int webPageHeight = 0;
-            try
-            {
-                webPageHeight = Convert.ToInt32("");
-            }
-            catch { }
 
             HtmlToPdf converter = new HtmlToPdf();
             // set converter options
@@ -360,12 +346,10 @@ namespace Card_Table_Generator_Beta
             ctgfldr2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files");
             setfldrs(ctgfldr1, ctgfldr2);
             ctgfldr2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\data\\");
-            string cctg = "0";
             if (!Directory.Exists(ctgfldr2))
             {
                 // Try to create the directory.
-                DirectoryInfo di = Directory.CreateDirectory(ctgfldr2);
-                cctg = "1";
+                Directory.CreateDirectory(ctgfldr2);
             }
 
             string dtabase = Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "CTG\\data\\CTG.accdb");
@@ -651,11 +635,10 @@ namespace Card_Table_Generator_Beta
                             textName.Text += "\r\n" + read["FullName2"].ToString();
                         }
                         textShortName.Text = read["ShortName"].ToString();
-                        string[] params1 = new string[10];
                         // Height is stored as feet'inches". For 6'2", the result is "6'" and
                         // "2\"". A height without an apostrophe, such as an empty one, empties
                         // both boxes and the load goes on.
-                        params1 = Regex.Split(read["Height"].ToString(), "'");
+                        string[] params1 = Regex.Split(read["Height"].ToString(), "'");
                         if (params1.Length == 2)
                         {
                             comboHeightFT.Text = params1[0] + "'";

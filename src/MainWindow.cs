@@ -332,11 +332,10 @@ namespace Card_Table_Generator_Beta
             // Lines are split only on "\r\n". Text using bare "\n" comes through as a single line
             // and fails the length check.
             string[] split = Regex.Split(strValue, "\r\n");
-            int len = split.Length;
             // The pasted card must have at least 53 lines, because fixed indexes up to 52 are read
             // below. The count is taken before extra name lines are removed, so each extra name
             // line also has to be matched by an extra line of content.
-            if (len < 53)
+            if (split.Length < 53)
             {
                 MessageBox.Show("Import Failed. Incorrect format.");
             }
@@ -364,18 +363,16 @@ namespace Card_Table_Generator_Beta
                     {
                         textName.Text = textName.Text + "\r\n" + split[1];
                     }
-                    var indexToRemove = 1;
                     // This builds a new array without element 1. The loop goes on only while index
                     // 1 has no apostrophe, so the height line must be present.
-                    split = split.Where((source, index) => index != indexToRemove).ToArray();
+                    split = split.Where((source, index) => index != 1).ToArray();
                 }
 
                 //Formatting
-                string[] strSplit = new string[10];
                 // The height is split on the apostrophe. For example, 6'2" gives "6" and "2\"".
                 // The apostrophe is put back for the feet box, and the inch mark is stripped and
                 // then re-added, so a missing inch mark still ends with one.
-                strSplit = Regex.Split(split[1], "'");
+                string[] strSplit = Regex.Split(split[1], "'");
                 comboHeightFT.Text = strSplit[0] + "'";
                 // If the height line has no apostrophe this index does not exist. The loop above
                 // only stops on a line containing one, so it does here.

@@ -72,8 +72,7 @@ namespace Card_Table_Generator_Beta
                 // OleDb binds "?" placeholders by position, not by name. The "@Template" name
                 // given below has no effect, and the order in which parameters are added is what
                 // matters.
-                string str2 = "select * from ColorTemplate Where Template = ?";
-                oleDbCommand.CommandText = str2;
+                oleDbCommand.CommandText = "select * from ColorTemplate Where Template = ?";
                 oleDbCommand.Parameters.AddWithValue("@Template", comboBoxColor.Text);
                 OleDbDataReader oleDbDataReader = oleDbCommand.ExecuteReader();
                 // Each matching row overwrites all eight colours. With duplicate template names
