@@ -565,7 +565,7 @@ namespace Card_Table_Generator_Beta
         /// </summary>
         private void checkquotes()
         {
-            for (int i = 1; i < 108; i++)
+            for (int i = 1; i < Wrestler.Length; i++)
             {
                 if (Wrestler[i] != null)
                 {

@@ -353,7 +353,7 @@ namespace Card_Table_Generator_Beta
                         ComboBox[] rollfrom = { Rollfrom1, Rollfrom2, Rollfrom3, Rollfrom4, Rollfrom5, Rollfrom6, Rollfrom7, Rollfrom8, Rollfrom9, Rollfrom10, Rollfrom11, Rollfrom12 };
                         ComboBox[] rollto = { Rollto1, Rollto2, Rollto3, Rollto4, Rollto5, Rollto6, Rollto7, Rollto8, Rollto9, Rollto10, Rollto11, Rollto12 };
                         TextBox[] rolloutcome = { Rolloutcome1, Rolloutcome2, Rolloutcome3, Rolloutcome4, Rolloutcome5, Rolloutcome6, Rolloutcome7, Rolloutcome8, Rolloutcome9, Rolloutcome10, Rolloutcome11, Rolloutcome12 };
-                        for (int n = 0; n < 12; n++)
+                        for (int n = 0; n < rollfrom.Length; n++)
                         {
                             command.Parameters.AddWithValue("@Roll" + (n + 1), rollfrom[n].Text + "-" + rollto[n].Text + " " + rolloutcome[n].Text);
                         }
