@@ -95,14 +95,14 @@ namespace Card_Table_Generator_Beta
                 }
             }
 
-            string winUser = Application.ExecutablePath;
+            string executablePath = Application.ExecutablePath;
 
             // One path sits beside the executable and the other under the roaming AppData folder,
             // both ending in CTG\card_files.
-            string UserFldrPath = Path.Combine(Path.GetDirectoryName(winUser), @"CTG\card_files");
-            string programDataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string programDataUserpath = Path.Combine(programDataPath, @"CTG\card_files");
-            setfldrs(UserFldrPath, programDataUserpath);
+            string executableFilesPath = Path.Combine(Path.GetDirectoryName(executablePath), @"CTG\card_files");
+            string appDataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            string appDataFilesPath = Path.Combine(appDataPath, @"CTG\card_files");
+            setfldrs(executableFilesPath, appDataFilesPath);
         }
 
         private void boxCreate_CheckedChanged(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace Card_Table_Generator_Beta
             }
             string wname = WrestlerlistView.SelectedItems[0].Text;
             string promoname = WrestlerlistView.SelectedItems[0].SubItems[1].Text;
-            string widname = WrestlerlistView.SelectedItems[0].SubItems[2].Text;
+            string shortName = WrestlerlistView.SelectedItems[0].SubItems[2].Text;
 
             // Nothing is deleted unless the user answers Yes.
             DialogResult dr = MessageBox.Show("Delete " + WrestlerlistView.SelectedItems[0].Text + " from " + WrestlerlistView.SelectedItems[0].SubItems[1].Text + "? ", "Confirmation", MessageBoxButtons.YesNo);
@@ -138,14 +138,14 @@ namespace Card_Table_Generator_Beta
                 checkexistingwrestler(WrestlerlistView.SelectedItems[0].Text, WrestlerlistView.SelectedItems[0].SubItems[1].Text);
                                 
                 //delete card
-                string programDataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                // Card images are stored as <WID>_FRONT.png and <WID>_BACK.png under
+                string appDataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+                // Card images are stored as <ShortName>_FRONT.png and <ShortName>_BACK.png under
                 // CTG\data\<promotion> in AppData. File.Delete does not throw when a file is
                 // absent.
-                string programDataUserpath = Path.Combine(programDataPath, @"CTG\data\" + promoname + "\\" + widname + "_FRONT.png");
-                File.Delete(programDataUserpath);
-                programDataUserpath = Path.Combine(programDataPath, @"CTG\data\" + promoname + "\\" + widname + "_BACK.png");
-                File.Delete(programDataUserpath);
+                string picturePath = Path.Combine(appDataPath, @"CTG\data\" + promoname + "\\" + shortName + "_FRONT.png");
+                File.Delete(picturePath);
+                picturePath = Path.Combine(appDataPath, @"CTG\data\" + promoname + "\\" + shortName + "_BACK.png");
+                File.Delete(picturePath);
 
                 statuschange(wname + " Deleted Successfully");
             }
@@ -229,47 +229,47 @@ namespace Card_Table_Generator_Beta
         {
             MarkersCheck();
             string page = "1";
-            string seg = "1";
-            // seg is "2" when boxMarkers is checked and "1" otherwise. It is saved together with
-            // the page layout number.
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            string markers = "1";
+            // markers is "2" when boxMarkers is checked and "1" otherwise. It is saved together
+            // with the page layout number.
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         private void radioPage2_CheckedChanged(object sender, EventArgs e)
         {
             MarkersCheck();
             string page = "2";
-            string seg = "1";
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            string markers = "1";
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         private void radioPage3_CheckedChanged(object sender, EventArgs e)
         {
             MarkersCheck();
             string page = "3";
-            string seg = "1";
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            string markers = "1";
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         private void radioPage4_CheckedChanged(object sender, EventArgs e)
         {
             MarkersCheck();
             string page = "4";
-            string seg = "1";
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            string markers = "1";
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         private void radioPage5_CheckedChanged(object sender, EventArgs e)
         {
             MarkersCheck();
             string page = "5";
-            string seg = "1";
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            string markers = "1";
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         /// <summary>
@@ -288,14 +288,14 @@ namespace Card_Table_Generator_Beta
 
         private void boxMarkers_CheckedChanged(object sender, EventArgs e)
         {
-            string seg = "1";
+            string markers = "1";
             string page = "1";
             if (radioPage2.Checked == true) { page = "2"; }
             if (radioPage3.Checked == true) { page = "3"; }
             if (radioPage4.Checked == true) { page = "4"; }
             if (radioPage5.Checked == true) { page = "5"; }
-            if (boxMarkers.Checked == true) { seg = "2"; }
-            savepdfoptions(page, seg);
+            if (boxMarkers.Checked == true) { markers = "2"; }
+            savepdfoptions(page, markers);
         }
 
         private void DicecomboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -153,7 +153,7 @@ namespace Card_Table_Generator_Beta
         private void html2pdf()
         {
             PdfPageSize pageSize = PdfPageSize.A4;
-            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\export.html");
+            string exportPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\export.html");
 
             if (GlobalVar.pdfpagesize == "A4")
             {
@@ -228,7 +228,7 @@ namespace Card_Table_Generator_Beta
             converter.Options.MarginBottom = 0;
             converter.Options.WebPageFixedSize = false;
             // create a new pdf document converting an url     
-            PdfDocument doc = converter.ConvertUrl(ctgfldr1);
+            PdfDocument doc = converter.ConvertUrl(exportPath);
             // save pdf document
             string dkfile2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + GlobalVar.pdfside + ".pdf");
             // Saving can fail, for example when a PDF with the same name is still open. The retry
@@ -283,11 +283,11 @@ namespace Card_Table_Generator_Beta
             setcard();
             pbcode();
             string dkfile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), GlobalVar.snme + ".PBCode.txt");
-            using (FileStream pg = new FileStream(dkfile, FileMode.Create))
+            using (FileStream fs = new FileStream(dkfile, FileMode.Create))
             {
-                using (StreamWriter pg1 = new StreamWriter(pg, Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(fs, Encoding.UTF8))
                 {
-                    pg1.WriteLine(GlobalVar.pbcText);
+                    writer.WriteLine(GlobalVar.pbcText);
                 }
             }
             openfile(dkfile);
@@ -316,12 +316,12 @@ namespace Card_Table_Generator_Beta
             // pdfside is set before html2pdf, which uses it in the output file name, as in
             // "Name_front.pdf".
             GlobalVar.pdfside = "_front";
-            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\export.html");
-            using (FileStream pg = new FileStream(ctgfldr1, FileMode.Create))
+            string exportPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\export.html");
+            using (FileStream fs = new FileStream(exportPath, FileMode.Create))
             {
-                using (StreamWriter pg1 = new StreamWriter(pg, Encoding.UTF8))
+                using (StreamWriter writer = new StreamWriter(fs, Encoding.UTF8))
                 {
-                    pg1.WriteLine(GlobalVar.htmlText);
+                    writer.WriteLine(GlobalVar.htmlText);
                 }
             }
             html2pdf();
@@ -389,9 +389,9 @@ namespace Card_Table_Generator_Beta
         /// </summary>
         private void loaddatabase()
         {
-            string eedit = EditDatabasecomboBox.Text;
-            if (eedit == "")
-                eedit = "All";
+            string filter = EditDatabasecomboBox.Text;
+            if (filter == "")
+                filter = "All";
             EditDatabasecomboBox.Items.Clear();
             DatabasecomboBox.Items.Clear();
             EditDatabasecomboBox.Items.Add("All");
@@ -423,7 +423,7 @@ namespace Card_Table_Generator_Beta
             }
             // The filter text is restored before loadWrestlersList, which reads it to build its
             // WHERE clause.
-            EditDatabasecomboBox.Text = eedit;
+            EditDatabasecomboBox.Text = filter;
             loadWrestlersList();
         }
 
@@ -441,9 +441,9 @@ namespace Card_Table_Generator_Beta
                 string text = "select * from CardOptions";
                 string logolbl = "1";
                 string crtetxt = "1";
-                string crtetxtcb = "1";
+                string colored = "1";
                 string tmpclr = "Default";
-                string mn16 = "1";
+                string inspired = "1";
                 com.CommandText = text;
                 OleDbDataReader read = com.ExecuteReader();
                 while (read.Read())
@@ -452,18 +452,18 @@ namespace Card_Table_Generator_Beta
                     {
                         logolbl = read["Logo"].ToString();
                         crtetxt = read["Created"].ToString();
-                        crtetxtcb = read["Colored"].ToString();
+                        colored = read["Colored"].ToString();
                         tmpclr = read["Template"].ToString();
-                        mn16 = read["Inspired"].ToString();
+                        inspired = read["Inspired"].ToString();
                     }
                 }
                 connection.Close();
                 comboBoxColor.Text = tmpclr;
-                if (crtetxtcb == "1")
+                if (colored == "1")
                 {
                     boxColored.Checked = true;
                 }
-                if (mn16 == "1")
+                if (inspired == "1")
                 {
                     boxInspired.Checked = true;
                 }
@@ -516,34 +516,34 @@ namespace Card_Table_Generator_Beta
                 OleDbCommand com = new OleDbCommand();
                 com.Connection = connection;
                 string text = "select * from PdfOptions";
-                string pg_cnt = "1";
+                string page = "1";
                 string mrkers = "1";
                 com.CommandText = text;
                 OleDbDataReader read = com.ExecuteReader();
                 while (read.Read())
                 {
-                    pg_cnt = read["Page"].ToString();
+                    page = read["Page"].ToString();
                     mrkers = read["Markers"].ToString();
                 }
                 connection.Close();
 
-                if (pg_cnt == "1")
+                if (page == "1")
                 {
                     radioPage1.Checked = true;
                 }
-                if (pg_cnt == "2")
+                if (page == "2")
                 {
                     radioPage2.Checked = true;
                 }
-                if (pg_cnt == "3")
+                if (page == "3")
                 {
                     radioPage3.Checked = true;
                 }
-                if (pg_cnt == "4")
+                if (page == "4")
                 {
                     radioPage4.Checked = true;
                 }
-                if (pg_cnt == "5")
+                if (page == "5")
                 {
                     radioPage5.Checked = true;
                 }
@@ -638,12 +638,12 @@ namespace Card_Table_Generator_Beta
                         // Height is stored as feet'inches". For 6'2", the result is "6'" and
                         // "2\"". A height without an apostrophe, such as an empty one, empties
                         // both boxes and the load goes on.
-                        string[] params1 = Regex.Split(read["Height"].ToString(), "'");
-                        if (params1.Length == 2)
+                        string[] heightParts = Regex.Split(read["Height"].ToString(), "'");
+                        if (heightParts.Length == 2)
                         {
-                            comboHeightFT.Text = params1[0] + "'";
-                            params1[1] = params1[1].Replace("\"", "");
-                            comboHeightIn.Text = params1[1] + "\"";
+                            comboHeightFT.Text = heightParts[0] + "'";
+                            heightParts[1] = heightParts[1].Replace("\"", "");
+                            comboHeightIn.Text = heightParts[1] + "\"";
                         }
                         else
                         {
@@ -755,14 +755,14 @@ namespace Card_Table_Generator_Beta
                         {
                             // The front image goes to frntart.png at 800 high and the back image to
                             // backart.png at 150 high, the files the card export reads.
-                            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\frntart.png");
-                            ResizeImage(read["FrontImg"].ToString(), ctgfldr1, 800, 800);
+                            string pic106 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\frntart.png");
+                            ResizeImage(read["FrontImg"].ToString(), pic106, 800, 800);
                         }
                         pictureFront.ImageLocation = read["FrontImg"].ToString();
                         if (read["BackImg"].ToString() != "")
                         {
-                            string ctgfldr1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\backart.png");
-                            ResizeImage(read["BackImg"].ToString(), ctgfldr1, 150, 150);
+                            string pic107 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CTG\\card_files\\backart.png");
+                            ResizeImage(read["BackImg"].ToString(), pic107, 150, 150);
                         }
                         pictureThumbnail.ImageLocation = read["BackImg"].ToString();
                     }

@@ -279,14 +279,14 @@ namespace Card_Table_Generator_Beta
             {
                 Directory.CreateDirectory(targetPath);
             }
-            foreach (string text in Directory.GetFiles(sourcePath))
+            foreach (string file in Directory.GetFiles(sourcePath))
             {
                 // The target name comes from a text replace on the full path. GetFiles returns
                 // paths that begin with sourcePath exactly as given, so that prefix is what gets
                 // swapped. For example, with source "C:\a" and target "D:\b", the file
                 // "C:\a\x.png" becomes "D:\b\x.png". If sourcePath appears again later in the
                 // path, that occurrence is replaced as well.
-                File.Copy(text, text.Replace(sourcePath, targetPath), true);
+                File.Copy(file, file.Replace(sourcePath, targetPath), true);
             }
         }
     }
