@@ -54,7 +54,7 @@ namespace Card_Table_Generator_Beta
                         importLines[index] = importLines[index].Replace(" - 1", " - 1#");
                         importLines[index] = importLines[index].Replace(" - 2", " - 2#");
                         importLines[index] = importLines[index].Replace(" - 3", " - 3#");
-                        importLines[index] = importLines[index].Replace("PIN", "PIN#");
+                        importLines[index] = Regex.Replace(importLines[index], @"\bPIN\b", "PIN#");
                         importLines[index] = importLines[index] + "##";
 
                         if (i == 11 || i == 24)

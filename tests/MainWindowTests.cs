@@ -137,7 +137,7 @@ namespace CardTableGenerator.Tests
             {
                 lines.Add("Level " + level + " Offense\tLevel " + level + " Defense");
                 lines.AddRange(Enumerable.Range(1, 5).Select(n => n + ". Move" + level + n + " - " + level));
-                lines.Add("6. Move" + level + "6 - " + level + "\t1. Block" + level + "1 - " + level + " PIN");
+                lines.Add("6. Move" + level + "6 - " + level + "\t1. SPINNING Block" + level + "1 - " + level + " PIN");
                 lines.AddRange(Enumerable.Range(2, 5).Select(n => n + ". Block" + level + n + " - " + level + " PIN"));
             }
             lines.AddRange(new[] { "Ropes -- A", "Turnbuckle -- B", "Ring -- C", "Deathjump -- D", "Disqualification -- E\tAgility F", "Power G", "Cage H", "", "Notes here" });
@@ -179,7 +179,7 @@ namespace CardTableGenerator.Tests
             using (App app = new App())
             {
                 Import(app, PbCard());
-                Assert.Equal(new[] { "Bob Example", "6'", "2\"", "Hometown", "Move11", " - 1", "Block11 - 1", "PIN", "Move36", "Block36 - 3", "A", "B", "C", "D", "E", "F", "G", "H", "Notes here", "" },
+                Assert.Equal(new[] { "Bob Example", "6'", "2\"", "Hometown", "Move11", " - 1", "SPINNING Block11 - 1", "PIN", "Move36", "Block36 - 3", "A", "B", "C", "D", "E", "F", "G", "H", "Notes here", "" },
                     new[] { "textName", "comboHeightFT", "comboHeightIn", "textHome", "l1OMove1", "l1OLvl1", "l1DMove1", "l1DOpt1", "l3OMove6", "l3DMove6", "RopesBox", "TurnbuckleBox", "RingBox", "DeathjumpBox", "DisqualificationBox", "AgilityBox", "PowerBox", "CageBox", "textNotes", "importBox" }.Select(c => app.Get<Control>(c).Text));
                 Assert.Same(app.Get<TabPage>("tabWrestler"), app.Get<TabControl>("tabControl1").SelectedTab);
 
