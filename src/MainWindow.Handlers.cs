@@ -81,6 +81,8 @@ namespace Card_Table_Generator_Beta
             radioLogo1.Checked = true;
             pictureFront.Image = null;
             pictureThumbnail.Image = null;
+            pictureFront.ImageLocation = "";
+            pictureThumbnail.ImageLocation = "";
             boxColored.Checked = false;
             boxCreate.Checked = false;
             boxInspired.Checked = false;

@@ -37,10 +37,13 @@ namespace CardTableGenerator.Tests
                 app.SetText("textCreate", "Me");
                 app.Get<CheckBox>("boxColored").Checked = true;
                 app.Get<RadioButton>("radioLogo3").Checked = true;
+                app.Get<PictureBox>("pictureFront").ImageLocation = Path.Combine(App.AppData, "card_files", "COTG_Logo.png");
+                app.Get<PictureBox>("pictureThumbnail").ImageLocation = Path.Combine(App.AppData, "card_files", "COTG_Logo.png");
                 app.Tab("tabChart");
                 app.Click("newWrestlerToolStripMenuItem");
                 Assert.Same(app.Get<TabPage>("tabWrestler"), app.Get<TabControl>("tabControl1").SelectedTab);
                 Assert.All(new[] { "textName", "textShortName", "l1OMove1", "RopesBox" }, c => Assert.Equal("", app.Get<Control>(c).Text));
+                Assert.All(new[] { "pictureFront", "pictureThumbnail" }, c => Assert.Equal("", app.Get<PictureBox>(c).ImageLocation));
                 Assert.False(app.Get<CheckBox>("boxColored").Checked);
                 Assert.False(app.Get<CheckBox>("boxCreate").Checked);
                 Assert.Equal("Me", app.Get<TextBox>("textCreate").Text);
